@@ -1,0 +1,227 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Microsoft.FSharp.Core;
+
+namespace IoT.Display.Devices.SSD1306
+{
+    /// <summary>
+    /// Two-case switch state. The constructor is internal, so outside this assembly only the shared
+    /// instances On and Off exist. Equality, hashing and ordering still go by tag, not by
+    /// reference.
+    /// </summary>
+    [CompilationMapping(SourceConstructFlags.SumType)]
+    [DebuggerDisplay("{__DebugDisplay(),nq}")]
+    [Serializable]
+    [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
+    public sealed class OnOff : IEquatable<OnOff>, IStructuralEquatable, IComparable<OnOff>, IComparable, IStructuralComparable
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal readonly int _tag;
+
+        /// <summary>
+        /// On has tag 0 and Off has tag 1. IsOn, IsOff, ordering and hashing all depend on these
+        /// values.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly OnOff _unique_On = new OnOff(0);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        internal static readonly OnOff _unique_Off = new OnOff(1);
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [DebuggerNonUserCode]
+        public static OnOff On
+        {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
+            get
+            {
+                return _unique_On;
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [DebuggerNonUserCode]
+        public bool IsOn
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return Tag == 0;
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [DebuggerNonUserCode]
+        public static OnOff Off
+        {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
+            get
+            {
+                return _unique_Off;
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [DebuggerNonUserCode]
+        public bool IsOff
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return Tag == 1;
+            }
+        }
+
+        [DebuggerNonUserCode]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public int Tag
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return _tag;
+            }
+        }
+
+        /// <summary>
+        /// The DebuggerDisplay attribute on the class refers to this method by name, so renaming it
+        /// breaks the debugger view.
+        /// </summary>
+        [DebuggerNonUserCode]
+        [SpecialName]
+        internal object __DebugDisplay()
+        {
+            return ExtraTopLevelOperators.PrintFormatToString((PrintfFormat<FSharpFunc<OnOff, string>, Unit, string, string, string>)new PrintfFormat<FSharpFunc<OnOff, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
+        }
+
+        [DebuggerNonUserCode]
+        internal OnOff(int _tag)
+        {
+            this._tag = _tag;
+        }
+
+        public override string ToString()
+        {
+            return ExtraTopLevelOperators.PrintFormatToString((PrintfFormat<FSharpFunc<OnOff, string>, Unit, string, string, OnOff>)new PrintfFormat<FSharpFunc<OnOff, string>, Unit, string, string, OnOff>("%+A")).Invoke(this);
+        }
+
+        /// <summary>
+        /// On sorts before Off. Tags are only 0 or 1, so tag - tag2 is -1 or 1 and cannot overflow.
+        /// </summary>
+        public int CompareTo(OnOff obj)
+        {
+            if ((object)this != null)
+            {
+                if ((object)obj != null)
+                {
+                    int tag = _tag;
+                    int tag2 = obj._tag;
+                    if (tag == tag2)
+                    {
+                        return 0;
+                    }
+                    return tag - tag2;
+                }
+                return 1;
+            }
+            if ((object)obj != null)
+            {
+                return -1;
+            }
+            return 0;
+        }
+
+        public int CompareTo(object obj)
+        {
+            return CompareTo((OnOff)obj);
+        }
+
+        public int CompareTo(object obj, System.Collections.IComparer comp)
+        {
+            OnOff obj2 = (OnOff)obj;
+            if ((object)this != null)
+            {
+                if ((object)obj != null)
+                {
+                    int tag = _tag;
+                    int tag2 = obj2._tag;
+                    if (tag == tag2)
+                    {
+                        return 0;
+                    }
+                    return tag - tag2;
+                }
+                return 1;
+            }
+            if ((object)obj != null)
+            {
+                return -1;
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// The hash is the tag itself: 0 for On and 1 for Off.
+        /// </summary>
+        public int GetHashCode(System.Collections.IEqualityComparer comp)
+        {
+            if ((object)this != null)
+            {
+                return _tag;
+            }
+            return 0;
+        }
+
+        public override int GetHashCode()
+        {
+            return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+        }
+
+        public bool Equals(object obj, System.Collections.IEqualityComparer comp)
+        {
+            if ((object)this != null)
+            {
+                OnOff onOff = obj as OnOff;
+                if (onOff != null)
+                {
+                    int tag = _tag;
+                    int tag2 = onOff._tag;
+                    return tag == tag2;
+                }
+                return false;
+            }
+            return (object)obj == null;
+        }
+
+        public bool Equals(OnOff obj)
+        {
+            if ((object)this != null)
+            {
+                if ((object)obj != null)
+                {
+                    int tag = _tag;
+                    int tag2 = obj._tag;
+                    return tag == tag2;
+                }
+                return false;
+            }
+            return (object)obj == null;
+        }
+
+        /// <summary>
+        /// Uses as, so null or a different type returns false.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            OnOff onOff = obj as OnOff;
+            if (onOff != null)
+            {
+                return Equals(onOff);
+            }
+            return false;
+        }
+    }
+}
