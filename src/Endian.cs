@@ -39,7 +39,7 @@ namespace IoT.Display
         /// </summary>
         internal Object __DebugDisplay()
         {
-            FSharpFunc<Endian, String> displayFormat = PrintfModule.PrintFormatToString(
+            FSharpFunc<Endian, String> displayFormat = ExtraTopLevelOperators.PrintFormatToString(
                 new PrintfFormat<FSharpFunc<Endian, String>, Unit, String, String, String>(
                     $"%+0.8A"));
             return displayFormat.Invoke(this);
@@ -49,7 +49,7 @@ namespace IoT.Display
         {
             PrintfFormat<FSharpFunc<Endian, String>, Unit, String, String, Endian> format = new PrintfFormat<FSharpFunc<Endian, String>, Unit, String, String, Endian>(
                 "%+A");
-            FSharpFunc<Endian, String> displayFormat = PrintfModule.PrintFormatToString(format);
+            FSharpFunc<Endian, String> displayFormat = ExtraTopLevelOperators.PrintFormatToString(format);
             return displayFormat.Invoke(this);
         }
 

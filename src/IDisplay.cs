@@ -65,7 +65,7 @@ namespace IoT.Display
         {
             // Backs the DebuggerDisplay attribute above and formats the value with F# structured
             // printing.
-            FSharpFunc<AddressingMode, String> displayFormat = PrintfModule.PrintFormatToString(
+            FSharpFunc<AddressingMode, String> displayFormat = ExtraTopLevelOperators.PrintFormatToString(
                 new PrintfFormat<FSharpFunc<AddressingMode, String>, Unit, String, String, String>(
                     $"%+0.8A"));
             return displayFormat.Invoke(this);
@@ -78,7 +78,7 @@ namespace IoT.Display
         {
             PrintfFormat<FSharpFunc<AddressingMode, String>, Unit, String, String, AddressingMode> format = new PrintfFormat<FSharpFunc<AddressingMode, String>, Unit, String, String, AddressingMode>(
                 "%+A");
-            FSharpFunc<AddressingMode, String> displayFormat = PrintfModule.PrintFormatToString(format);
+            FSharpFunc<AddressingMode, String> displayFormat = ExtraTopLevelOperators.PrintFormatToString(format);
             return displayFormat.Invoke(this);
         }
 

@@ -30,6 +30,15 @@ namespace IoT.Display
         public static FSharpFunc<Size, FSharpFunc<Size, Size>> applyBounds => DisplayConstants.ApplyBoundsFunc;
 
         /// <summary>
+        /// Applies the curried function f to the two widths and to the two heights, and returns the
+        /// new Size.
+        /// </summary>
+        internal static Size combine(FSharpFunc<int, FSharpFunc<int, int>> f, Size s1, Size s2)
+        {
+            return new Size(FSharpFunc<int, int>.InvokeFast(f, s1.Width, s2.Width), FSharpFunc<int, int>.InvokeFast(f, s1.Height, s2.Height));
+        }
+
+        /// <summary>
         /// Curried two-argument function used as the per-field operation for the size minimum.
         /// </summary>
         [Serializable]

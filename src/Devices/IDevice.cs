@@ -27,7 +27,7 @@ namespace IoT.Display.Devices
         /// </summary>
         Size Size { get; }
         AddressingMode AddressingMode { get; }
-        Endianness Endianness { get; }        
+        Endian Endianness { get; }
         /// <summary>
         /// The image layout should match AddressingMode and Endianness.
         /// </summary>

@@ -61,25 +61,25 @@ namespace DisplayDefaults
         /// </summary>
         private static int CompareFields(Thickness first, Thickness second)
         {
-            int result = first.left.CompareTo(second.left);
+            int result = first.Left.CompareTo(second.Left);
             if (result != 0)
             {
                 return result;
             }
 
-            result = first.top.CompareTo(second.top);
+            result = first.Top.CompareTo(second.Top);
             if (result != 0)
             {
                 return result;
             }
 
-            result = first.right.CompareTo(second.right);
+            result = first.Right.CompareTo(second.Right);
             if (result != 0)
             {
                 return result;
             }
 
-            return first.bottom.CompareTo(second.bottom);
+            return first.Bottom.CompareTo(second.Bottom);
         }
     }
 }
