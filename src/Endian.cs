@@ -10,6 +10,7 @@ namespace IoT.Display
     /// </summary>
     [Serializable]
     [DebuggerDisplay("{__DebugDisplay(),nq}")]
+    [CompilationMapping(SourceConstructFlags.SumType)]
     public sealed class Endian : IEquatable<Endian>, System.Collections.IStructuralEquatable, IComparable<Endian>, IComparable, System.Collections.IStructuralComparable
     {
         /// <summary>
@@ -24,11 +25,11 @@ namespace IoT.Display
         /// Each case is a single shared instance, so Little returns the same object on every read.
         /// </summary>
         internal static readonly Endian _unique_Little = new Endian(0);
-        public static Endian Little => Endian._unique_Little;
+        public static Endian Little { [CompilationMapping(SourceConstructFlags.UnionCase, 0)] get => Endian._unique_Little; }
         public Boolean IsLittle => Tag == 0;
 
         internal static readonly Endian _unique_Big = new Endian(1);
-        public static Endian Big => Endian._unique_Big;
+        public static Endian Big { [CompilationMapping(SourceConstructFlags.UnionCase, 1)] get => Endian._unique_Big; }
         public Boolean IsBig => Tag == 1;
 
         public Int32 Tag => _tag;

@@ -37,6 +37,7 @@ namespace IoT.Display
     /// </summary>
     [Serializable]
     [DebuggerDisplay("{__DebugDisplay(),nq}")]
+    [CompilationMapping(SourceConstructFlags.SumType)]
     public sealed class AddressingMode : IEquatable<AddressingMode>, System.Collections.IStructuralEquatable, IComparable<AddressingMode>, IComparable, System.Collections.IStructuralComparable
     {
         /// <summary>
@@ -52,11 +53,11 @@ namespace IoT.Display
         /// read.
         /// </summary>
         internal static readonly AddressingMode _unique_RowMajor = new AddressingMode(0);
-        public static AddressingMode RowMajor => AddressingMode._unique_RowMajor;
+        public static AddressingMode RowMajor { [CompilationMapping(SourceConstructFlags.UnionCase, 0)] get => AddressingMode._unique_RowMajor; }
         public Boolean IsRowMajor => Tag == 0;
 
         internal static readonly AddressingMode _unique_ColumnMajor = new AddressingMode(1);
-        public static AddressingMode ColumnMajor => AddressingMode._unique_ColumnMajor;
+        public static AddressingMode ColumnMajor { [CompilationMapping(SourceConstructFlags.UnionCase, 1)] get => AddressingMode._unique_ColumnMajor; }
         public Boolean IsColumnMajor => Tag == 1;
 
         public Int32 Tag => _tag;

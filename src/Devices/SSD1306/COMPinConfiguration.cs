@@ -11,6 +11,7 @@ namespace IoT.Display.Devices.SSD1306
     /// </summary>
     [Serializable]
     [DebuggerDisplay("{__DebugDisplay(),nq}")]
+    [CompilationMapping(SourceConstructFlags.SumType)]
     public sealed class COMPinConfiguration :
         IEquatable<COMPinConfiguration>,
         System.Collections.IStructuralEquatable, IComparable<COMPinConfiguration>, IComparable,
@@ -33,6 +34,7 @@ namespace IoT.Display.Devices.SSD1306
 
         public static COMPinConfiguration Sequential
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
             get
             {
                 return COMPinConfiguration._unique_Sequential;
@@ -48,6 +50,7 @@ namespace IoT.Display.Devices.SSD1306
         }
         public static COMPinConfiguration Alternative
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
             get
             {
                 return COMPinConfiguration._unique_Alternative;

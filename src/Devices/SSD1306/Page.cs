@@ -11,6 +11,7 @@ namespace IoT.Display.Devices.SSD1306
     /// </summary>
     [Serializable]
     [DebuggerDisplay("{__DebugDisplay(),nq}")]
+    [CompilationMapping(SourceConstructFlags.SumType)]
     public sealed class Page :
         IEquatable<Page>,
         System.Collections.IStructuralEquatable, IComparable<Page>, IComparable,
@@ -46,6 +47,7 @@ namespace IoT.Display.Devices.SSD1306
 
         public static Page Page0
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
             get
             {
                 return Page._unique_Page0;
@@ -61,6 +63,7 @@ namespace IoT.Display.Devices.SSD1306
         }
         public static Page Page1
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
             get
             {
                 return Page._unique_Page1;
@@ -76,6 +79,7 @@ namespace IoT.Display.Devices.SSD1306
         }
         public static Page Page2
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
             get
             {
                 return Page._unique_Page2;
@@ -91,6 +95,7 @@ namespace IoT.Display.Devices.SSD1306
         }
         public static Page Page3
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
             get
             {
                 return Page._unique_Page3;
@@ -106,6 +111,7 @@ namespace IoT.Display.Devices.SSD1306
         }
         public static Page Page4
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 4)]
             get
             {
                 return Page._unique_Page4;
@@ -121,6 +127,7 @@ namespace IoT.Display.Devices.SSD1306
         }
         public static Page Page5
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 5)]
             get
             {
                 return Page._unique_Page5;
@@ -136,6 +143,7 @@ namespace IoT.Display.Devices.SSD1306
         }
         public static Page Page6
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 6)]
             get
             {
                 return Page._unique_Page6;
@@ -151,6 +159,7 @@ namespace IoT.Display.Devices.SSD1306
         }
         public static Page Page7
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 7)]
             get
             {
                 return Page._unique_Page7;

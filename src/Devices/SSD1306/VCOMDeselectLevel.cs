@@ -152,9 +152,10 @@ namespace IoT.Display.Devices.SSD1306
             return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<VCOMDeselectLevel, string>>(new PrintfFormat<FSharpFunc<VCOMDeselectLevel, string>, Unit, string, string, VCOMDeselectLevel>("%+A")).Invoke(this);
         }
 
-        [CompilationMapping(SourceConstructFlags.UnionCase, 0), DebuggerNonUserCode, DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [DebuggerNonUserCode, DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static VCOMDeselectLevel VCC_065
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
             get
             {
                 return _unique_VCC_065;
@@ -171,9 +172,10 @@ namespace IoT.Display.Devices.SSD1306
             }
         }
 
-        [CompilationMapping(SourceConstructFlags.UnionCase, 1), DebuggerNonUserCode, DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [DebuggerNonUserCode, DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static VCOMDeselectLevel VCC_077
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
             get
             {
                 return _unique_VCC_077;
@@ -190,9 +192,10 @@ namespace IoT.Display.Devices.SSD1306
             }
         }
 
-        [CompilationMapping(SourceConstructFlags.UnionCase, 2), DebuggerNonUserCode, DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [DebuggerNonUserCode, DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static VCOMDeselectLevel VCC_083
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
             get
             {
                 return _unique_VCC_083;
