@@ -82,6 +82,7 @@ namespace IoT.Display.Tests
             Assert.Equal(new Size(0, 0), SizeModule.empty);
             Assert.Equal(new Point(0, 0), PointModule.zero);
             Assert.Equal(new Thickness(0, 0, 0, 0), ThicknessModule.emptyThickness);
+            Assert.Equal(new Rect(new Point(0, 0), new Size(0, 0)), RectModule.emptyRect);
         }
     }
 }
