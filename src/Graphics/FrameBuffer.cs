@@ -12,6 +12,11 @@ namespace IoT.Display.Graphics
         private readonly byte[] buffer;
 
         /// <summary>
+        /// Bytes in one column (ColumnMajor) or one row (RowMajor).
+        /// </summary>
+        private readonly int stride;
+
+        /// <summary>
         /// Creates an image of the given layout and size with all pixels off.
         /// </summary>
         public FrameBuffer(AddressingMode addressingMode, Endian endianness, Size size)
@@ -19,9 +24,8 @@ namespace IoT.Display.Graphics
             AddressingMode = addressingMode;
             Endianness = endianness;
             Size = size;
-            buffer = new byte[addressingMode.IsColumnMajor
-                ? size.Width * ((size.Height + 7) / 8)
-                : size.Height * ((size.Width + 7) / 8)];
+            stride = ((addressingMode.IsColumnMajor ? size.Height : size.Width) + 7) / 8;
+            buffer = new byte[(addressingMode.IsColumnMajor ? size.Width : size.Height) * stride];
         }
 
         /// <summary>
@@ -45,18 +49,10 @@ namespace IoT.Display.Graphics
         /// </summary>
         public void SetPixel(int x, int y)
         {
-            int index, bit;
-            if (AddressingMode.IsColumnMajor)
-            {
-                index = x * ((Size.Height + 7) / 8) + y / 8;
-                bit = y % 8;
-            }
-            else
-            {
-                index = y * ((Size.Width + 7) / 8) + x / 8;
-                bit = x % 8;
-            }
-            buffer[index] |= (byte)(1 << (Endianness.IsLittle ? bit : 7 - bit));
+            int line = AddressingMode.IsColumnMajor ? x : y;
+            int position = AddressingMode.IsColumnMajor ? y : x;
+            int bit = position % 8;
+            buffer[line * stride + position / 8] |= (byte)(1 << (Endianness.IsLittle ? bit : 7 - bit));
         }
 
         /// <summary>
