@@ -723,8 +723,8 @@ namespace IoT.Display.Devices.SSD1306
         }
 
         /// <summary>
-        /// Uses each field's own Equals, with no comparer passed down. For Page this may not match
-        /// the comparer-taking overload above.
+        /// Uses each field's own Equals, with no comparer passed down. Every field compares by tag
+        /// either way, so this agrees with the comparer-taking overload above.
         /// </summary>
         public bool Equals(HorizontalScrollConfig obj)
         {
