@@ -3,8 +3,9 @@ using Microsoft.FSharp.Core;
 namespace IoT.Display.Graphics
 {
     /// <summary>
-    /// An image held in a display's own memory layout: AddressingMode tells how pixels are packed
-    /// into bytes, and Endianness which bit of a byte holds its first pixel.
+    /// An image held in a display's own memory layout: each byte holds 8 vertically adjacent pixels
+    /// of one column, AddressingMode tells the order of the bytes, and Endianness which bit of a
+    /// byte holds its topmost pixel.
     /// </summary>
     [CompilationMapping(SourceConstructFlags.ObjectType)]
     public sealed class FrameBuffer
@@ -12,7 +13,7 @@ namespace IoT.Display.Graphics
         private readonly byte[] buffer;
 
         /// <summary>
-        /// Bytes in one column (ColumnMajor) or one row (RowMajor).
+        /// Bytes in one column: one for each band of 8 rows.
         /// </summary>
         private readonly int stride;
 
@@ -24,8 +25,8 @@ namespace IoT.Display.Graphics
             AddressingMode = addressingMode;
             Endianness = endianness;
             Size = size;
-            stride = ((addressingMode.IsColumnMajor ? size.Height : size.Width) + 7) / 8;
-            buffer = new byte[(addressingMode.IsColumnMajor ? size.Width : size.Height) * stride];
+            stride = (size.Height + 7) / 8;
+            buffer = new byte[size.Width * stride];
         }
 
         /// <summary>
@@ -34,13 +35,13 @@ namespace IoT.Display.Graphics
         public Size Size { get; }
 
         /// <summary>
-        /// ColumnMajor: a byte holds 8 vertically adjacent pixels and bytes run down each column.
-        /// RowMajor: a byte holds 8 horizontally adjacent pixels and bytes run along each row.
+        /// ColumnMajor: bytes run down each column, column after column.
+        /// RowMajor: bytes run along each band of 8 rows, band after band.
         /// </summary>
         public AddressingMode AddressingMode { get; }
 
         /// <summary>
-        /// Little: the first pixel of a byte (topmost, or leftmost) is bit 0. Big: it is bit 7.
+        /// Little: the topmost pixel of a byte is bit 0. Big: it is bit 7.
         /// </summary>
         public Endian Endianness { get; }
 
@@ -49,10 +50,9 @@ namespace IoT.Display.Graphics
         /// </summary>
         public void SetPixel(int x, int y)
         {
-            int line = AddressingMode.IsColumnMajor ? x : y;
-            int position = AddressingMode.IsColumnMajor ? y : x;
-            int bit = position % 8;
-            buffer[line * stride + position / 8] |= (byte)(1 << (Endianness.IsLittle ? bit : 7 - bit));
+            int index = AddressingMode.IsColumnMajor ? x * stride + y / 8 : y / 8 * Size.Width + x;
+            int bit = y % 8;
+            buffer[index] |= (byte)(1 << (Endianness.IsLittle ? bit : 7 - bit));
         }
 
         /// <summary>

@@ -10,9 +10,9 @@ namespace IoT.Display.Tests
             // Two bytes run down each column of 12 rows, so row 9 of column 1 is byte 3, bit 1.
             { AddressingMode.ColumnMajor, Endian.Little, new Size(2, 12), 1, 9, new byte[] { 0x01, 0x00, 0x00, 0x02 } },
             { AddressingMode.ColumnMajor, Endian.Big, new Size(2, 12), 1, 9, new byte[] { 0x80, 0x00, 0x00, 0x40 } },
-            // Two bytes run along each row of 12 columns, so column 9 of row 1 is byte 3, bit 1.
-            { AddressingMode.RowMajor, Endian.Little, new Size(12, 2), 9, 1, new byte[] { 0x01, 0x00, 0x00, 0x02 } },
-            { AddressingMode.RowMajor, Endian.Big, new Size(12, 2), 9, 1, new byte[] { 0x80, 0x00, 0x00, 0x40 } },
+            // Three bytes, one per column, run along each band of 8 rows, so row 9 of column 1 is byte 4, bit 1.
+            { AddressingMode.RowMajor, Endian.Little, new Size(3, 12), 1, 9, new byte[] { 0x01, 0x00, 0x00, 0x00, 0x02, 0x00 } },
+            { AddressingMode.RowMajor, Endian.Big, new Size(3, 12), 1, 9, new byte[] { 0x80, 0x00, 0x00, 0x00, 0x40, 0x00 } },
         };
 
         [Theory]

@@ -94,6 +94,13 @@ namespace IoT.Display.Tests
             display.Display(image);
 
             Assert.Equal(new byte[] { 0x40, 0x01, 0x00, 0x00, 0x02 }, device.Writes.Last());
+
+            display.SendCommand(Command.NewSetMemoryAddressingMode(MemoryAddressingMode.Horizontal));
+            image = new FrameBuffer(display.AddressingMode, display.Endianness, display.Size);
+            image.SetPixel(1, 1);
+            display.Display(image);
+
+            Assert.Equal(new byte[] { 0x40, 0x00, 0x02, 0x00, 0x00 }, device.Writes.Last());
         }
 
         [Fact]
