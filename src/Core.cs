@@ -75,7 +75,7 @@ namespace IoT.Display
 
         public override string ToString()
         {
-            return ExtraTopLevelOperators.PrintFormatToString((PrintfFormat<FSharpFunc<Thickness, string>, Unit, string, string, Thickness>)new PrintfFormat<FSharpFunc<Thickness, string>, Unit, string, string, Thickness>("%+A")).Invoke(this);
+            return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<Thickness, string>, Unit, string, string, Thickness>("%+A")).Invoke(this);
         }
 
         /// <summary>
@@ -84,15 +84,15 @@ namespace IoT.Display
         /// </summary>
         public int CompareTo(Thickness obj)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
                     return DisplayDefaults.DisplayConstants.CompareThicknessGeneric(this, obj, null);
                 }
                 return 1;
             }
-            if ((object)obj != null)
+            if (obj != null)
             {
                 return -1;
             }
@@ -115,15 +115,15 @@ namespace IoT.Display
         public int CompareTo(object obj, IComparer comp)
         {
             Thickness right = (Thickness)obj;
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
                     return DisplayDefaults.DisplayConstants.CompareThickness(this, right, null);
                 }
                 return 1;
             }
-            if ((object)obj != null)
+            if (obj != null)
             {
                 return -1;
             }
@@ -139,14 +139,14 @@ namespace IoT.Display
         /// </summary>
         public int GetHashCode(IEqualityComparer comp)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                int num = 0;
-                num = -1640531527 + (BottomMargin + ((num << 6) + (num >> 2)));
-                num = -1640531527 + (RightMargin + ((num << 6) + (num >> 2)));
-                num = -1640531527 + (TopMargin + ((num << 6) + (num >> 2)));
-                num = -1640531527 + (LeftMargin + ((num << 6) + (num >> 2)));
-                return num;
+                int hash = 0;
+                hash = -1640531527 + (BottomMargin + ((hash << 6) + (hash >> 2)));
+                hash = -1640531527 + (RightMargin + ((hash << 6) + (hash >> 2)));
+                hash = -1640531527 + (TopMargin + ((hash << 6) + (hash >> 2)));
+                hash = -1640531527 + (LeftMargin + ((hash << 6) + (hash >> 2)));
+                return hash;
             }
             return 0;
         }
@@ -166,7 +166,7 @@ namespace IoT.Display
         /// </summary>
         public bool Equals(object obj, IEqualityComparer comp)
         {
-            if ((object)this != null)
+            if (this != null)
             {
                 Thickness thickness = obj as Thickness;
                 if (thickness != null)
@@ -187,7 +187,7 @@ namespace IoT.Display
                 }
                 return false;
             }
-            return (object)obj == null;
+            return obj == null;
         }
 
         /// <summary>
@@ -205,9 +205,9 @@ namespace IoT.Display
         /// </summary>
         public bool Equals(Thickness obj)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
                     if (LeftMargin == obj.LeftMargin)
                     {
@@ -225,7 +225,7 @@ namespace IoT.Display
                 }
                 return false;
             }
-            return (object)obj == null;
+            return obj == null;
         }
 
         /// <summary>
@@ -285,7 +285,7 @@ namespace IoT.Display
 
         public override string ToString()
         {
-            return ExtraTopLevelOperators.PrintFormatToString((PrintfFormat<FSharpFunc<Point, string>, Unit, string, string, Point>)new PrintfFormat<FSharpFunc<Point, string>, Unit, string, string, Point>("%+A")).Invoke(this);
+            return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<Point, string>, Unit, string, string, Point>("%+A")).Invoke(this);
         }
 
         /// <summary>
@@ -294,31 +294,26 @@ namespace IoT.Display
         /// </summary>
         public int CompareTo(Point obj)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
-                    int num = XValue;
-                    int num2 = obj.XValue;
                     // Comparing with > and < rather than subtracting avoids overflow at extreme
                     // coordinates, such as int.MinValue against 1.
-                    int num3 = (num > num2) ? 1 : ((num < num2) ? (-1) : 0);
-                    int num4 = num3;
-                    if (num4 < 0)
+                    int result = (XValue > obj.XValue) ? 1 : ((XValue < obj.XValue) ? (-1) : 0);
+                    if (result < 0)
                     {
-                        return num4;
+                        return result;
                     }
-                    if (num4 > 0)
+                    if (result > 0)
                     {
-                        return num4;
+                        return result;
                     }
-                    num = YValue;
-                    num2 = obj.YValue;
-                    if (num > num2)
+                    if (YValue > obj.YValue)
                     {
                         return 1;
                     }
-                    if (num < num2)
+                    if (YValue < obj.YValue)
                     {
                         return -1;
                     }
@@ -326,7 +321,7 @@ namespace IoT.Display
                 }
                 return 1;
             }
-            if ((object)obj != null)
+            if (obj != null)
             {
                 return -1;
             }
@@ -345,29 +340,24 @@ namespace IoT.Display
         public int CompareTo(object obj, IComparer comp)
         {
             Point right = (Point)obj;
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
-                    int num = XValue;
-                    int num2 = right.XValue;
-                    int num3 = (num > num2) ? 1 : ((num < num2) ? (-1) : 0);
-                    int num4 = num3;
-                    if (num4 < 0)
+                    int result = (XValue > right.XValue) ? 1 : ((XValue < right.XValue) ? (-1) : 0);
+                    if (result < 0)
                     {
-                        return num4;
+                        return result;
                     }
-                    if (num4 > 0)
+                    if (result > 0)
                     {
-                        return num4;
+                        return result;
                     }
-                    num = YValue;
-                    num2 = right.YValue;
-                    if (num > num2)
+                    if (YValue > right.YValue)
                     {
                         return 1;
                     }
-                    if (num < num2)
+                    if (YValue < right.YValue)
                     {
                         return -1;
                     }
@@ -375,7 +365,7 @@ namespace IoT.Display
                 }
                 return 1;
             }
-            if ((object)obj != null)
+            if (obj != null)
             {
                 return -1;
             }
@@ -387,12 +377,12 @@ namespace IoT.Display
         /// </summary>
         public int GetHashCode(IEqualityComparer comp)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                int num = 0;
-                num = -1640531527 + (YValue + ((num << 6) + (num >> 2)));
-                num = -1640531527 + (XValue + ((num << 6) + (num >> 2)));
-                return num;
+                int hash = 0;
+                hash = -1640531527 + (YValue + ((hash << 6) + (hash >> 2)));
+                hash = -1640531527 + (XValue + ((hash << 6) + (hash >> 2)));
+                return hash;
             }
             return 0;
         }
@@ -404,7 +394,7 @@ namespace IoT.Display
 
         public bool Equals(object obj, IEqualityComparer comp)
         {
-            if ((object)this != null)
+            if (this != null)
             {
                 Point point = obj as Point;
                 if (point != null)
@@ -417,7 +407,7 @@ namespace IoT.Display
                 }
                 return false;
             }
-            return (object)obj == null;
+            return obj == null;
         }
 
         /// <summary>
@@ -438,9 +428,9 @@ namespace IoT.Display
 
         public bool Equals(Point obj)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
                     if (XValue == obj.XValue)
                     {
@@ -450,7 +440,7 @@ namespace IoT.Display
                 }
                 return false;
             }
-            return (object)obj == null;
+            return obj == null;
         }
 
         public override bool Equals(object obj)
@@ -507,36 +497,31 @@ namespace IoT.Display
 
         public override string ToString()
         {
-            return ExtraTopLevelOperators.PrintFormatToString((PrintfFormat<FSharpFunc<Size, string>, Unit, string, string, Size>)new PrintfFormat<FSharpFunc<Size, string>, Unit, string, string, Size>("%+A")).Invoke(this);
+            return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<Size, string>, Unit, string, string, Size>("%+A")).Invoke(this);
         }
 
         public int CompareTo(Size obj)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
-                    int num = WidthValue;
-                    int num2 = obj.WidthValue;
                     // Compared with > and < so that extreme widths cannot overflow the way a
                     // subtraction would.
-                    int num3 = (num > num2) ? 1 : ((num < num2) ? (-1) : 0);
-                    int num4 = num3;
-                    if (num4 < 0)
+                    int result = (WidthValue > obj.WidthValue) ? 1 : ((WidthValue < obj.WidthValue) ? (-1) : 0);
+                    if (result < 0)
                     {
-                        return num4;
+                        return result;
                     }
-                    if (num4 > 0)
+                    if (result > 0)
                     {
-                        return num4;
+                        return result;
                     }
-                    num = HeightValue;
-                    num2 = obj.HeightValue;
-                    if (num > num2)
+                    if (HeightValue > obj.HeightValue)
                     {
                         return 1;
                     }
-                    if (num < num2)
+                    if (HeightValue < obj.HeightValue)
                     {
                         return -1;
                     }
@@ -544,7 +529,7 @@ namespace IoT.Display
                 }
                 return 1;
             }
-            if ((object)obj != null)
+            if (obj != null)
             {
                 return -1;
             }
@@ -562,29 +547,24 @@ namespace IoT.Display
         public int CompareTo(object obj, IComparer comp)
         {
             Size right = (Size)obj;
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
-                    int num = WidthValue;
-                    int num2 = right.WidthValue;
-                    int num3 = (num > num2) ? 1 : ((num < num2) ? (-1) : 0);
-                    int num4 = num3;
-                    if (num4 < 0)
+                    int result = (WidthValue > right.WidthValue) ? 1 : ((WidthValue < right.WidthValue) ? (-1) : 0);
+                    if (result < 0)
                     {
-                        return num4;
+                        return result;
                     }
-                    if (num4 > 0)
+                    if (result > 0)
                     {
-                        return num4;
+                        return result;
                     }
-                    num = HeightValue;
-                    num2 = right.HeightValue;
-                    if (num > num2)
+                    if (HeightValue > right.HeightValue)
                     {
                         return 1;
                     }
-                    if (num < num2)
+                    if (HeightValue < right.HeightValue)
                     {
                         return -1;
                     }
@@ -592,7 +572,7 @@ namespace IoT.Display
                 }
                 return 1;
             }
-            if ((object)obj != null)
+            if (obj != null)
             {
                 return -1;
             }
@@ -601,12 +581,12 @@ namespace IoT.Display
 
         public int GetHashCode(IEqualityComparer comp)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                int num = 0;
-                num = -1640531527 + (HeightValue + ((num << 6) + (num >> 2)));
-                num = -1640531527 + (WidthValue + ((num << 6) + (num >> 2)));
-                return num;
+                int hash = 0;
+                hash = -1640531527 + (HeightValue + ((hash << 6) + (hash >> 2)));
+                hash = -1640531527 + (WidthValue + ((hash << 6) + (hash >> 2)));
+                return hash;
             }
             return 0;
         }
@@ -618,7 +598,7 @@ namespace IoT.Display
 
         public bool Equals(object obj, IEqualityComparer comp)
         {
-            if ((object)this != null)
+            if (this != null)
             {
                 Size size = obj as Size;
                 if (size != null)
@@ -631,7 +611,7 @@ namespace IoT.Display
                 }
                 return false;
             }
-            return (object)obj == null;
+            return obj == null;
         }
 
         public static Size operator +(Size left, Size right)
@@ -649,9 +629,9 @@ namespace IoT.Display
 
         public bool Equals(Size obj)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
                     if (WidthValue == obj.WidthValue)
                     {
@@ -661,7 +641,7 @@ namespace IoT.Display
                 }
                 return false;
             }
-            return (object)obj == null;
+            return obj == null;
         }
 
         public override bool Equals(object obj)
@@ -716,7 +696,7 @@ namespace IoT.Display
 
         public override string ToString()
         {
-            return ExtraTopLevelOperators.PrintFormatToString((PrintfFormat<FSharpFunc<Rect, string>, Unit, string, string, Rect>)new PrintfFormat<FSharpFunc<Rect, string>, Unit, string, string, Rect>("%+A")).Invoke(this);
+            return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<Rect, string>, Unit, string, string, Rect>("%+A")).Invoke(this);
         }
 
         /// <summary>
@@ -725,33 +705,26 @@ namespace IoT.Display
         /// </summary>
         public int CompareTo(Rect obj)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
                     // Point's comparer overload ignores the comparer, so passing GenericComparer
                     // here does not change the result.
-                    IComparer genericComparer = LanguagePrimitives.GenericComparer;
-                    Point point = Origin;
-                    Point right = obj.Origin;
-                    int num = point.CompareTo(right, genericComparer);
-                    int num2 = num;
-                    if (num2 < 0)
+                    int result = Origin.CompareTo(obj.Origin, LanguagePrimitives.GenericComparer);
+                    if (result < 0)
                     {
-                        return num2;
+                        return result;
                     }
-                    if (num2 > 0)
+                    if (result > 0)
                     {
-                        return num2;
+                        return result;
                     }
-                    genericComparer = LanguagePrimitives.GenericComparer;
-                    Size size = Dimensions;
-                    Size right2 = obj.Dimensions;
-                    return size.CompareTo(right2, genericComparer);
+                    return Dimensions.CompareTo(obj.Dimensions, LanguagePrimitives.GenericComparer);
                 }
                 return 1;
             }
-            if ((object)obj != null)
+            if (obj != null)
             {
                 return -1;
             }
@@ -766,29 +739,24 @@ namespace IoT.Display
         public int CompareTo(object obj, IComparer comp)
         {
             Rect right = (Rect)obj;
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
-                    Point item = Origin;
-                    Point right2 = right.Origin;
-                    int num = item.CompareTo(right2, comp);
-                    int num2 = num;
-                    if (num2 < 0)
+                    int result = Origin.CompareTo(right.Origin, comp);
+                    if (result < 0)
                     {
-                        return num2;
+                        return result;
                     }
-                    if (num2 > 0)
+                    if (result > 0)
                     {
-                        return num2;
+                        return result;
                     }
-                    Size item2 = Dimensions;
-                    Size right3 = right.Dimensions;
-                    return item2.CompareTo(right3, comp);
+                    return Dimensions.CompareTo(right.Dimensions, comp);
                 }
                 return 1;
             }
-            if ((object)obj != null)
+            if (obj != null)
             {
                 return -1;
             }
@@ -801,12 +769,12 @@ namespace IoT.Display
         /// </summary>
         public int GetHashCode(IEqualityComparer comp)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                int num = 0;
-                num = -1640531527 + (Dimensions.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-                num = -1640531527 + (Origin.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-                return num;
+                int hash = 0;
+                hash = -1640531527 + (Dimensions.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+                hash = -1640531527 + (Origin.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+                return hash;
             }
             return 0;
         }
@@ -818,24 +786,20 @@ namespace IoT.Display
 
         public bool Equals(object obj, IEqualityComparer comp)
         {
-            if ((object)this != null)
+            if (this != null)
             {
                 Rect rect = obj as Rect;
                 if (rect != null)
                 {
-                    Point item = Origin;
-                    Point right = rect.Origin;
-                    if (item.Equals(right, comp))
+                    if (Origin.Equals(rect.Origin, comp))
                     {
-                        Size item2 = Dimensions;
-                        Size right2 = rect.Dimensions;
-                        return item2.Equals(right2, comp);
+                        return Dimensions.Equals(rect.Dimensions, comp);
                     }
                     return false;
                 }
                 return false;
             }
-            return (object)obj == null;
+            return obj == null;
         }
 
         /// <summary>
@@ -844,9 +808,9 @@ namespace IoT.Display
         /// </summary>
         public bool Equals(Rect obj)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
                     if (Origin.Equals(obj.Origin))
                     {
@@ -856,7 +820,7 @@ namespace IoT.Display
                 }
                 return false;
             }
-            return (object)obj == null;
+            return obj == null;
         }
 
         public override bool Equals(object obj)
