@@ -96,17 +96,13 @@ namespace IoT.Display.Devices.SSD1306
             {
                 if (obj != null)
                 {
-                    COMPinConfiguration sequential = this;
-                    COMPinConfiguration sequential2 = obj;
-                    int num = sequential._tag;
-                    int num2 = sequential2._tag;
-                    if (num == num2)
+                    if (_tag == obj._tag)
                     {
                         return 0;
                     }
                     else
                     {
-                        return num - num2;
+                        return _tag - obj._tag;
                     }
                 }
                 else
@@ -128,7 +124,7 @@ namespace IoT.Display.Devices.SSD1306
         {
             // The cast throws InvalidCastException for a non-null object of another type. A null
             // argument passes through and sorts as smaller.
-            return CompareTo(((COMPinConfiguration)obj));
+            return CompareTo((COMPinConfiguration)obj);
         }
 
         /// <summary>
@@ -136,22 +132,18 @@ namespace IoT.Display.Devices.SSD1306
         /// </summary>
         public int CompareTo(object obj, System.Collections.IComparer comp)
         {
-            COMPinConfiguration sequential = (COMPinConfiguration)obj;
+            COMPinConfiguration configuration = (COMPinConfiguration)obj;
             if (this != null)
             {
-                if (sequential != null)
+                if (configuration != null)
                 {
-                    COMPinConfiguration sequential2 = this;
-                    COMPinConfiguration sequential3 = sequential;
-                    int num = sequential2._tag;
-                    int num2 = sequential3._tag;
-                    if (num == num2)
+                    if (_tag == configuration._tag)
                     {
                         return 0;
                     }
                     else
                     {
-                        return num - num2;
+                        return _tag - configuration._tag;
                     }
                 }
                 else
@@ -159,7 +151,7 @@ namespace IoT.Display.Devices.SSD1306
                     return 1;
                 }
             }
-            else if (sequential != null)
+            else if (configuration != null)
             {
                 return -1;
             }
@@ -176,8 +168,7 @@ namespace IoT.Display.Devices.SSD1306
         {
             if (this != null)
             {
-                COMPinConfiguration sequential = this;
-                return sequential._tag;
+                return _tag;
             }
             else
             {
@@ -198,13 +189,10 @@ namespace IoT.Display.Devices.SSD1306
         {
             if (this != null)
             {
-                COMPinConfiguration sequential = this;
-                COMPinConfiguration sequential2 = obj as COMPinConfiguration;
-                if (sequential2 != null)
+                COMPinConfiguration configuration = obj as COMPinConfiguration;
+                if (configuration != null)
                 {
-                    int num = sequential._tag;
-                    int num2 = sequential2._tag;
-                    return num == num2;
+                    return _tag == configuration._tag;
                 }
                 else
                 {
@@ -223,11 +211,7 @@ namespace IoT.Display.Devices.SSD1306
             {
                 if (obj != null)
                 {
-                    COMPinConfiguration sequential = this;
-                    COMPinConfiguration sequential2 = obj;
-                    int num = sequential._tag;
-                    int num2 = sequential2._tag;
-                    return num == num2;
+                    return _tag == obj._tag;
                 }
                 else
                 {
@@ -246,10 +230,10 @@ namespace IoT.Display.Devices.SSD1306
         /// </summary>
         public override sealed bool Equals(object obj)
         {
-            COMPinConfiguration sequential = obj as COMPinConfiguration;
-            if (sequential != null)
+            COMPinConfiguration configuration = obj as COMPinConfiguration;
+            if (configuration != null)
             {
-                return Equals(sequential);
+                return Equals(configuration);
             }
             else
             {

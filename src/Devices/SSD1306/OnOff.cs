@@ -94,7 +94,7 @@ namespace IoT.Display.Devices.SSD1306
         [SpecialName]
         internal object __DebugDisplay()
         {
-            return ExtraTopLevelOperators.PrintFormatToString((PrintfFormat<FSharpFunc<OnOff, string>, Unit, string, string, string>)new PrintfFormat<FSharpFunc<OnOff, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
+            return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<OnOff, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
         }
 
         [DebuggerNonUserCode]
@@ -105,29 +105,28 @@ namespace IoT.Display.Devices.SSD1306
 
         public override string ToString()
         {
-            return ExtraTopLevelOperators.PrintFormatToString((PrintfFormat<FSharpFunc<OnOff, string>, Unit, string, string, OnOff>)new PrintfFormat<FSharpFunc<OnOff, string>, Unit, string, string, OnOff>("%+A")).Invoke(this);
+            return ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<OnOff, string>, Unit, string, string, OnOff>("%+A")).Invoke(this);
         }
 
         /// <summary>
-        /// On sorts before Off. Tags are only 0 or 1, so tag - tag2 is -1 or 1 and cannot overflow.
+        /// On sorts before Off. Tags are only 0 or 1, so the difference of the tags is -1 or 1 and
+        /// cannot overflow.
         /// </summary>
         public int CompareTo(OnOff obj)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
-                    int tag = _tag;
-                    int tag2 = obj._tag;
-                    if (tag == tag2)
+                    if (_tag == obj._tag)
                     {
                         return 0;
                     }
-                    return tag - tag2;
+                    return _tag - obj._tag;
                 }
                 return 1;
             }
-            if ((object)obj != null)
+            if (obj != null)
             {
                 return -1;
             }
@@ -141,22 +140,20 @@ namespace IoT.Display.Devices.SSD1306
 
         public int CompareTo(object obj, System.Collections.IComparer comp)
         {
-            OnOff obj2 = (OnOff)obj;
-            if ((object)this != null)
+            OnOff onOff = (OnOff)obj;
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
-                    int tag = _tag;
-                    int tag2 = obj2._tag;
-                    if (tag == tag2)
+                    if (_tag == onOff._tag)
                     {
                         return 0;
                     }
-                    return tag - tag2;
+                    return _tag - onOff._tag;
                 }
                 return 1;
             }
-            if ((object)obj != null)
+            if (obj != null)
             {
                 return -1;
             }
@@ -168,7 +165,7 @@ namespace IoT.Display.Devices.SSD1306
         /// </summary>
         public int GetHashCode(System.Collections.IEqualityComparer comp)
         {
-            if ((object)this != null)
+            if (this != null)
             {
                 return _tag;
             }
@@ -182,33 +179,29 @@ namespace IoT.Display.Devices.SSD1306
 
         public bool Equals(object obj, System.Collections.IEqualityComparer comp)
         {
-            if ((object)this != null)
+            if (this != null)
             {
                 OnOff onOff = obj as OnOff;
                 if (onOff != null)
                 {
-                    int tag = _tag;
-                    int tag2 = onOff._tag;
-                    return tag == tag2;
+                    return _tag == onOff._tag;
                 }
                 return false;
             }
-            return (object)obj == null;
+            return obj == null;
         }
 
         public bool Equals(OnOff obj)
         {
-            if ((object)this != null)
+            if (this != null)
             {
-                if ((object)obj != null)
+                if (obj != null)
                 {
-                    int tag = _tag;
-                    int tag2 = obj._tag;
-                    return tag == tag2;
+                    return _tag == obj._tag;
                 }
                 return false;
             }
-            return (object)obj == null;
+            return obj == null;
         }
 
         /// <summary>

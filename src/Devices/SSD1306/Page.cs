@@ -206,17 +206,13 @@ namespace IoT.Display.Devices.SSD1306
             {
                 if (obj != null)
                 {
-                    Page page = this;
-                    Page page2 = obj;
-                    int num = page._tag;
-                    int num2 = page2._tag;
-                    if (num == num2)
+                    if (_tag == obj._tag)
                     {
                         return 0;
                     }
                     else
                     {
-                        return num - num2;
+                        return _tag - obj._tag;
                     }
                 }
                 else
@@ -238,7 +234,7 @@ namespace IoT.Display.Devices.SSD1306
         {
             // The cast throws InvalidCastException for a non-null object of another type. A null
             // argument passes through and sorts as smaller.
-            return CompareTo(((Page)obj));
+            return CompareTo((Page)obj);
         }
 
         /// <summary>
@@ -252,17 +248,13 @@ namespace IoT.Display.Devices.SSD1306
             {
                 if (page != null)
                 {
-                    Page page2 = this;
-                    Page page3 = page;
-                    int num = page2._tag;
-                    int num2 = page3._tag;
-                    if (num == num2)
+                    if (_tag == page._tag)
                     {
                         return 0;
                     }
                     else
                     {
-                        return num - num2;
+                        return _tag - page._tag;
                     }
                 }
                 else
@@ -288,8 +280,7 @@ namespace IoT.Display.Devices.SSD1306
         {
             if (this != null)
             {
-                Page page = this;
-                return page._tag;
+                return _tag;
             }
             else
             {
@@ -310,13 +301,10 @@ namespace IoT.Display.Devices.SSD1306
         {
             if (this != null)
             {
-                Page page = this;
-                Page page2 = obj as Page;
-                if (page2 != null)
+                Page page = obj as Page;
+                if (page != null)
                 {
-                    int num = page._tag;
-                    int num2 = page2._tag;
-                    return num == num2;
+                    return _tag == page._tag;
                 }
                 else
                 {
@@ -338,11 +326,7 @@ namespace IoT.Display.Devices.SSD1306
             {
                 if (obj != null)
                 {
-                    Page page = this;
-                    Page page2 = obj;
-                    int num = page._tag;
-                    int num2 = page2._tag;
-                    return num == num2;
+                    return _tag == obj._tag;
                 }
                 else
                 {
