@@ -99,9 +99,7 @@ namespace IoT.Display
         /// </summary>
         public Int32 CompareTo(Object obj)
         {
-            return CompareTo(
-                ((Endian)obj)
-                );
+            return CompareTo((Endian)obj);
         }
 
         /// <summary>
@@ -112,7 +110,7 @@ namespace IoT.Display
             Endian objTyped = ((Endian)obj);
             if (this != null)
             {
-                if (((Endian)obj) != null)
+                if (objTyped != null)
                 {
                     var x = this._tag;
                     var y = objTyped._tag;
@@ -132,7 +130,7 @@ namespace IoT.Display
             }
             else
             {
-                if (((Endian)obj) != null)
+                if (objTyped != null)
                 {
                     return -1;
                 }
@@ -163,7 +161,7 @@ namespace IoT.Display
         /// </summary>
         public sealed override Int32 GetHashCode()
         {
-            return ((System.Collections.IStructuralEquatable)this).GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+            return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
         }
 
         /// <summary>
@@ -217,10 +215,10 @@ namespace IoT.Display
         /// </summary>
         public sealed override Boolean Equals(Object obj)
         {
-            Endian z = obj as Endian;
-            if (z != null)
+            Endian other = obj as Endian;
+            if (other != null)
             {
-                return this.Equals(z);
+                return this.Equals(other);
             }
             else
             {

@@ -128,9 +128,7 @@ namespace IoT.Display
         /// </summary>
         public Int32 CompareTo(Object obj)
         {
-            return CompareTo(
-                ((AddressingMode)obj)
-                );
+            return CompareTo((AddressingMode)obj);
         }
 
         /// <summary>
@@ -141,7 +139,7 @@ namespace IoT.Display
             AddressingMode objTyped = ((AddressingMode)obj);
             if (this != null)
             {
-                if (((AddressingMode)obj) != null)
+                if (objTyped != null)
                 {
                     var x = this._tag;
                     var y = objTyped._tag;
@@ -161,7 +159,7 @@ namespace IoT.Display
             }
             else
             {
-                if (((AddressingMode)obj) != null)
+                if (objTyped != null)
                 {
                     return -1;
                 }
@@ -193,7 +191,7 @@ namespace IoT.Display
         /// </summary>
         public sealed override Int32 GetHashCode()
         {
-            return ((System.Collections.IStructuralEquatable)this).GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+            return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
         }
 
         /// <summary>
@@ -247,10 +245,10 @@ namespace IoT.Display
         /// </summary>
         public sealed override Boolean Equals(Object obj)
         {
-            AddressingMode z = obj as AddressingMode;
-            if (z != null)
+            AddressingMode other = obj as AddressingMode;
+            if (other != null)
             {
-                return this.Equals(z);
+                return this.Equals(other);
             }
             else
             {

@@ -106,9 +106,9 @@ namespace IoT.Display.Devices.SSD1306
     /// </summary>
     public int CompareTo(COMOutputScanDirection obj)
     {
-      if (this != (COMOutputScanDirection) null)
-        return obj != (COMOutputScanDirection) null ? this._tag - obj._tag : 1;
-      return obj != (COMOutputScanDirection) null ? -1 : 0;
+      if (this != null)
+        return obj != null ? this._tag - obj._tag : 1;
+      return obj != null ? -1 : 0;
     }
 
     /// <summary>
@@ -123,9 +123,9 @@ namespace IoT.Display.Devices.SSD1306
     public int CompareTo(object obj, IComparer comp)
     {
       COMOutputScanDirection outputScanDirection = (COMOutputScanDirection) obj;
-      if (this != (COMOutputScanDirection) null)
-        return (COMOutputScanDirection) obj != (COMOutputScanDirection) null ? this._tag - outputScanDirection._tag : 1;
-      return (COMOutputScanDirection) obj != (COMOutputScanDirection) null ? -1 : 0;
+      if (this != null)
+        return outputScanDirection != null ? this._tag - outputScanDirection._tag : 1;
+      return outputScanDirection != null ? -1 : 0;
     }
 
     /// <summary>
@@ -133,7 +133,7 @@ namespace IoT.Display.Devices.SSD1306
     /// </summary>
     public int GetHashCode(IEqualityComparer comp)
     {
-      if (this != (COMOutputScanDirection) null)
+      if (this != null)
         return this._tag;
       return 0;
     }
@@ -148,14 +148,14 @@ namespace IoT.Display.Devices.SSD1306
 
     public bool Equals(object obj, IEqualityComparer comp)
     {
-      if (this != (COMOutputScanDirection) null)
+      if (this != null)
       {
         COMOutputScanDirection outputScanDirection = obj as COMOutputScanDirection;
-        if (outputScanDirection != (COMOutputScanDirection) null)
+        if (outputScanDirection != null)
           return this._tag == outputScanDirection._tag;
         return false;
       }
-      return !(obj != (COMOutputScanDirection) null);
+      return obj == null;
     }
 
     /// <summary>
@@ -163,9 +163,9 @@ namespace IoT.Display.Devices.SSD1306
     /// </summary>
     public bool Equals(COMOutputScanDirection obj)
     {
-      if (this != (COMOutputScanDirection) null)
-        return obj != (COMOutputScanDirection) null && this._tag == obj._tag;
-      return obj == (COMOutputScanDirection) null;
+      if (this != null)
+        return obj != null && this._tag == obj._tag;
+      return obj == null;
     }
 
     /// <summary>
@@ -174,7 +174,7 @@ namespace IoT.Display.Devices.SSD1306
     public override bool Equals(object obj)
     {
       COMOutputScanDirection outputScanDirection = obj as COMOutputScanDirection;
-      if (outputScanDirection != (COMOutputScanDirection) null)
+      if (outputScanDirection != null)
         return this.Equals(outputScanDirection);
       return false;
     }

@@ -242,7 +242,7 @@ namespace IoT.Display.Devices.SSD1306
             var that = (ScrollInterval)obj;
             if (this != null)
             {
-                if ((ScrollInterval)obj != null)
+                if (that != null)
                 {
                     int a = _tag;
                     int b = that._tag;
@@ -253,7 +253,7 @@ namespace IoT.Display.Devices.SSD1306
             }
             else
             {
-                if ((ScrollInterval)obj != null)
+                if (that != null)
                     return -1;
                 else return 0;
             }
@@ -451,7 +451,7 @@ namespace IoT.Display.Devices.SSD1306
             var that = (ScrollDirection)obj;
             if (this != null)
             {
-                if ((ScrollDirection)obj != null)
+                if (that != null)
                 {
                     int a = _tag;
                     int b = that._tag;
@@ -462,7 +462,7 @@ namespace IoT.Display.Devices.SSD1306
             }
             else
             {
-                if ((ScrollDirection)obj != null)
+                if (that != null)
                     return -1;
                 else return 0;
             }
@@ -605,15 +605,12 @@ namespace IoT.Display.Devices.SSD1306
                     int i = scrollDirection.CompareTo(obj.scrollDirection, comp);
                     if (i < 0) return i;
                     if (i > 0) return i;
-                    comp = LanguagePrimitives.GenericComparer;
                     int j = startPageRef.CompareTo(obj.startPageRef, comp);
                     if (j < 0) return j;
                     if (j > 0) return j;
-                    comp = LanguagePrimitives.GenericComparer;
                     int k = scrollInterval.CompareTo(obj.scrollInterval, comp);
                     if (k < 0) return k;
                     if (k > 0) return k;
-                    comp = LanguagePrimitives.GenericComparer;
                     return endPageRef.CompareTo(obj.endPageRef, comp);
                 }
                 return 1;
@@ -640,7 +637,7 @@ namespace IoT.Display.Devices.SSD1306
             var that = (HorizontalScrollConfig)obj;
             if (this != null)
             {
-                if ((HorizontalScrollConfig)obj != null)
+                if (that != null)
                 {
                     int i = scrollDirection.CompareTo(that.scrollDirection, comp);
                     if (i < 0) return i;
@@ -657,7 +654,7 @@ namespace IoT.Display.Devices.SSD1306
             }
             else
             {
-                if ((HorizontalScrollConfig)obj != null)
+                if (that != null)
                     return -1;
                 else return 0;
             }

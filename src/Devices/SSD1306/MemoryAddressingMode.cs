@@ -105,9 +105,9 @@ namespace IoT.Display.Devices.SSD1306
     /// </summary>
     public int CompareTo(MemoryAddressingMode obj)
     {
-      if (this != (MemoryAddressingMode) null)
-        return obj != (MemoryAddressingMode) null ? this._tag - obj._tag : 1;
-      return obj != (MemoryAddressingMode) null ? -1 : 0;
+      if (this != null)
+        return obj != null ? this._tag - obj._tag : 1;
+      return obj != null ? -1 : 0;
     }
 
     /// <summary>
@@ -124,9 +124,9 @@ namespace IoT.Display.Devices.SSD1306
     public int CompareTo(object obj, IComparer comp)
     {
       MemoryAddressingMode memoryAddressingMode = (MemoryAddressingMode) obj;
-      if (this != (MemoryAddressingMode) null)
-        return (MemoryAddressingMode) obj != (MemoryAddressingMode) null ? this._tag - memoryAddressingMode._tag : 1;
-      return (MemoryAddressingMode) obj != (MemoryAddressingMode) null ? -1 : 0;
+      if (this != null)
+        return memoryAddressingMode != null ? this._tag - memoryAddressingMode._tag : 1;
+      return memoryAddressingMode != null ? -1 : 0;
     }
 
     /// <summary>
@@ -135,7 +135,7 @@ namespace IoT.Display.Devices.SSD1306
     /// </summary>
     public int GetHashCode(IEqualityComparer comp)
     {
-      if (this != (MemoryAddressingMode) null)
+      if (this != null)
         return this._tag;
       return 0;
     }
@@ -147,21 +147,21 @@ namespace IoT.Display.Devices.SSD1306
 
     public bool Equals(object obj, IEqualityComparer comp)
     {
-      if (this != (MemoryAddressingMode) null)
+      if (this != null)
       {
         MemoryAddressingMode memoryAddressingMode = obj as MemoryAddressingMode;
-        if (memoryAddressingMode != (MemoryAddressingMode) null)
+        if (memoryAddressingMode != null)
           return this._tag == memoryAddressingMode._tag;
         return false;
       }
-      return !(obj != (MemoryAddressingMode) null);
+      return obj == null;
     }
 
     public bool Equals(MemoryAddressingMode obj)
     {
-      if (this != (MemoryAddressingMode) null)
-        return obj != (MemoryAddressingMode) null && this._tag == obj._tag;
-      return obj == (MemoryAddressingMode) null;
+      if (this != null)
+        return obj != null && this._tag == obj._tag;
+      return obj == null;
     }
 
     /// <summary>
@@ -170,7 +170,7 @@ namespace IoT.Display.Devices.SSD1306
     public override bool Equals(object obj)
     {
       MemoryAddressingMode memoryAddressingMode = obj as MemoryAddressingMode;
-      if (memoryAddressingMode != (MemoryAddressingMode) null)
+      if (memoryAddressingMode != null)
         return this.Equals(memoryAddressingMode);
       return false;
     }

@@ -110,9 +110,9 @@ namespace IoT.Display.Devices.SSD1306
     /// </summary>
     public int CompareTo(SegmentRemap obj)
     {
-      if (this != (SegmentRemap) null)
-        return obj != (SegmentRemap) null ? this._tag - obj._tag : 1;
-      return obj != (SegmentRemap) null ? -1 : 0;
+      if (this != null)
+        return obj != null ? this._tag - obj._tag : 1;
+      return obj != null ? -1 : 0;
     }
 
     public int CompareTo(object obj)
@@ -127,14 +127,14 @@ namespace IoT.Display.Devices.SSD1306
     public int CompareTo(object obj, IComparer comp)
     {
       SegmentRemap segmentRemap = (SegmentRemap) obj;
-      if (this != (SegmentRemap) null)
-        return (SegmentRemap) obj != (SegmentRemap) null ? this._tag - segmentRemap._tag : 1;
-      return (SegmentRemap) obj != (SegmentRemap) null ? -1 : 0;
+      if (this != null)
+        return segmentRemap != null ? this._tag - segmentRemap._tag : 1;
+      return segmentRemap != null ? -1 : 0;
     }
 
     public int GetHashCode(IEqualityComparer comp)
     {
-      if (this != (SegmentRemap) null)
+      if (this != null)
         return this._tag;
       return 0;
     }
@@ -150,27 +150,27 @@ namespace IoT.Display.Devices.SSD1306
     /// </summary>
     public bool Equals(object obj, IEqualityComparer comp)
     {
-      if (this != (SegmentRemap) null)
+      if (this != null)
       {
         SegmentRemap segmentRemap = obj as SegmentRemap;
-        if (segmentRemap != (SegmentRemap) null)
+        if (segmentRemap != null)
           return this._tag == segmentRemap._tag;
         return false;
       }
-      return !(obj != (SegmentRemap) null);
+      return obj == null;
     }
 
     public bool Equals(SegmentRemap obj)
     {
-      if (this != (SegmentRemap) null)
-        return obj != (SegmentRemap) null && this._tag == obj._tag;
-      return obj == (SegmentRemap) null;
+      if (this != null)
+        return obj != null && this._tag == obj._tag;
+      return obj == null;
     }
 
     public override bool Equals(object obj)
     {
       SegmentRemap segmentRemap = obj as SegmentRemap;
-      if (segmentRemap != (SegmentRemap) null)
+      if (segmentRemap != null)
         return this.Equals(segmentRemap);
       return false;
     }

@@ -42,19 +42,17 @@ namespace IoT.Display.Devices.SSD1306
             {
                 return ((level != null) ? -1 : 0);
             }
-            if ((VCOMDeselectLevel) obj == null)
+            if (level == null)
             {
                 return 1;
             }
-            int num = this._tag;
-            int num2 = level._tag;
-            if (num == num2)
+            if (this._tag == level._tag)
             {
                 return 0;
             }
             // Tags lie in 0..2, so the difference stays within -2..2 and cannot overflow. Order
             // follows the case numbers: VCC_065 < VCC_077 < VCC_083.
-            return (num - num2);
+            return (this._tag - level._tag);
         }
 
         public int CompareTo(VCOMDeselectLevel obj)
@@ -68,13 +66,11 @@ namespace IoT.Display.Devices.SSD1306
             {
                 return 1;
             }
-            int num = this._tag;
-            int num2 = obj._tag;
-            if (num == num2)
+            if (this._tag == obj._tag)
             {
                 return 0;
             }
-            return (num - num2);
+            return (this._tag - obj._tag);
         }
 
         /// <summary>
@@ -92,9 +88,7 @@ namespace IoT.Display.Devices.SSD1306
             {
                 return false;
             }
-            int num = this._tag;
-            int num2 = level._tag;
-            return (num == num2);
+            return (this._tag == level._tag);
         }
 
         /// <summary>
@@ -116,9 +110,7 @@ namespace IoT.Display.Devices.SSD1306
             {
                 return false;
             }
-            int num = this._tag;
-            int num2 = obj._tag;
-            return (num == num2);
+            return (this._tag == obj._tag);
         }
 
         [DebuggerNonUserCode, SpecialName]

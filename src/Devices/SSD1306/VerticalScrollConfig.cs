@@ -40,29 +40,29 @@ namespace IoT.Display.Devices.SSD1306
                 return ((config != null) ? -1 : 0);
             }
             // Any instance sorts after null.
-            if ((VerticalScrollConfig) obj == null)
+            if (config == null)
             {
                 return 1;
             }
             // Ordering is by Offset, then StartRow, then Height. For example, (1, 60, 8) sorts
             // before (2, 0, 0) because the offsets already differ.
-            int num = (this.offset < config.offset) ? -1 : ((this.offset > config.offset) ? 1 : 0);
-            if (num < 0)
+            int result = (this.offset < config.offset) ? -1 : ((this.offset > config.offset) ? 1 : 0);
+            if (result < 0)
             {
-                return num;
+                return result;
             }
-            if (num > 0)
+            if (result > 0)
             {
-                return num;
+                return result;
             }
-            num = (this.startRow < config.startRow) ? -1 : ((this.startRow > config.startRow) ? 1 : 0);
-            if (num < 0)
+            result = (this.startRow < config.startRow) ? -1 : ((this.startRow > config.startRow) ? 1 : 0);
+            if (result < 0)
             {
-                return num;
+                return result;
             }
-            if (num > 0)
+            if (result > 0)
             {
-                return num;
+                return result;
             }
             // Returns only -1, 0 or 1, never a difference.
             return (this.height < config.height) ? -1 : ((this.height > config.height) ? 1 : 0);
@@ -78,23 +78,23 @@ namespace IoT.Display.Devices.SSD1306
             {
                 return 1;
             }
-            int num = (this.offset < obj.offset) ? -1 : ((this.offset > obj.offset) ? 1 : 0);
-            if (num < 0)
+            int result = (this.offset < obj.offset) ? -1 : ((this.offset > obj.offset) ? 1 : 0);
+            if (result < 0)
             {
-                return num;
+                return result;
             }
-            if (num > 0)
+            if (result > 0)
             {
-                return num;
+                return result;
             }
-            num = (this.startRow < obj.startRow) ? -1 : ((this.startRow > obj.startRow) ? 1 : 0);
-            if (num < 0)
+            result = (this.startRow < obj.startRow) ? -1 : ((this.startRow > obj.startRow) ? 1 : 0);
+            if (result < 0)
             {
-                return num;
+                return result;
             }
-            if (num > 0)
+            if (result > 0)
             {
-                return num;
+                return result;
             }
             return (this.height < obj.height) ? -1 : ((this.height > obj.height) ? 1 : 0);
         }
@@ -140,14 +140,14 @@ namespace IoT.Display.Devices.SSD1306
             {
                 return 0;
             }
-            int num = 0;
+            int hash = 0;
             // Fields are mixed in the order Height, StartRow, Offset. Each step adds the field and
             // shifted copies of the running value, so swapping values between fields generally
             // changes the hash. The additions rely on wrapping; in a checked context they could
             // throw OverflowException.
-            num = -1640531527 + (this.height + (((num << 6) + (num >> 2))));
-            num = -1640531527 + (this.startRow + (((num << 6) + (num >> 2))));
-            return (-1640531527 + (this.offset + (((num << 6) + (num >> 2)))));
+            hash = -1640531527 + (this.height + (((hash << 6) + (hash >> 2))));
+            hash = -1640531527 + (this.startRow + (((hash << 6) + (hash >> 2))));
+            return (-1640531527 + (this.offset + (((hash << 6) + (hash >> 2)))));
         }
 
         public sealed override int GetHashCode()
