@@ -109,13 +109,13 @@ namespace IoT.Display
         /// first size is the bounds, the second the size being clamped.
         /// </summary>
         [Serializable]
-        internal sealed class SizeCombinerAlt : OptimizedClosures.FSharpFunc<Size, Size, Size>
+        internal sealed class BoundsCombiner : OptimizedClosures.FSharpFunc<Size, Size, Size>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public FSharpFunc<int, FSharpFunc<int, int>> Combiner;
 
             [DebuggerNonUserCode]
-            internal SizeCombinerAlt(FSharpFunc<int, FSharpFunc<int, int>> combiner)
+            internal BoundsCombiner(FSharpFunc<int, FSharpFunc<int, int>> combiner)
             {
                 Combiner = combiner;
             }

@@ -30,7 +30,7 @@ namespace DisplayDefaults
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal static readonly FSharpFunc<Size, FSharpFunc<Size, Size>> ApplyBoundsFunc =
-            new SizeModule.SizeCombinerAlt(new SizeModule.ClampToBounds());
+            new SizeModule.BoundsCombiner(new SizeModule.ClampToBounds());
 
         /// <summary>
         /// Depends on the zero point and the empty size, so they must be set up before this
@@ -50,9 +50,9 @@ namespace DisplayDefaults
         /// <summary>
         /// Orders two thicknesses by left, top, right and bottom, in that order.
         /// </summary>
-        internal static int CompareThickness(Thickness @this, Thickness objTemp, Unit unitVar)
+        internal static int CompareThickness(Thickness @this, Thickness obj, Unit unitVar)
         {
-            return CompareFields(@this, objTemp);
+            return CompareFields(@this, obj);
         }
 
         /// <summary>
