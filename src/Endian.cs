@@ -42,7 +42,7 @@ namespace IoT.Display
         {
             FSharpFunc<Endian, String> displayFormat = ExtraTopLevelOperators.PrintFormatToString(
                 new PrintfFormat<FSharpFunc<Endian, String>, Unit, String, String, String>(
-                    $"%+0.8A"));
+                    "%+0.8A"));
             return displayFormat.Invoke(this);
         }
 

@@ -68,7 +68,7 @@ namespace IoT.Display
             // printing.
             FSharpFunc<AddressingMode, String> displayFormat = ExtraTopLevelOperators.PrintFormatToString(
                 new PrintfFormat<FSharpFunc<AddressingMode, String>, Unit, String, String, String>(
-                    $"%+0.8A"));
+                    "%+0.8A"));
             return displayFormat.Invoke(this);
         }
 
